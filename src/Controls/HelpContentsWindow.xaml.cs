@@ -1,0 +1,53 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Windows;
+using System.Windows.Documents;
+using System.Windows.Xps.Packaging;
+using Symenex.Common.WPF.Dialogs;
+using Symenex.ContextualHelp.ViewModels;
+
+namespace Symenex.ContextualHelp.Controls
+{
+    public partial class HelpContentsWindow
+    {
+        public HelpContentsWindow()
+        {
+            InitializeComponent();
+            Closed += OnClosed;
+        }
+
+        private void OnClosed(object sender, EventArgs eventArgs)
+        {
+            var viewModel = (HelpContentsWindowViewModel) DataContext;
+            if (viewModel != null) viewModel.IsClosed = true;
+        }
+
+        private void HandleDataContextChange(object sender, DependencyPropertyChangedEventArgs e)
+        {
+            var viewModel = (HelpContentsWindowViewModel) e.NewValue;
+            if (viewModel != null)
+            {
+                OpenXps(viewModel);
+                viewModel.PropertyChanged += ViewModelOnPropertyChanged;
+            }
+        }
+
+        private void ViewModelOnPropertyChanged(object sender, PropertyChangedEventArgs propertyChangedEventArgs)
+        {
+            if (propertyChangedEventArgs.PropertyName == "HelpFileName")
+            {
+                OpenXps((HelpContentsWindowViewModel) sender);
+            }
+        }
+
+        private void OpenXps(HelpContentsWindowViewModel viewModel)
+        {
+            using (var xpsDocument = new XpsDocument(viewModel.HelpFileName, FileAccess.Read))
+            {
+                DocumentViewer.Document = (IDocumentPaginatorSource) xpsDocument.GetFixedDocumentSequence();
+                DocumentViewer.FitToWidth();
+            }
+        }
+    }
+}
