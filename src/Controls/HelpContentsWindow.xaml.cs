@@ -11,6 +11,8 @@ namespace Symenex.ContextualHelp.Controls
 {
     public partial class HelpContentsWindow
     {
+        private XpsDocument _xpsDocument;
+
         public HelpContentsWindow()
         {
             InitializeComponent();
@@ -21,6 +23,7 @@ namespace Symenex.ContextualHelp.Controls
         {
             var viewModel = (HelpContentsWindowViewModel) DataContext;
             if (viewModel != null) viewModel.IsClosed = true;
+            _xpsDocument?.Close();
         }
 
         private void HandleDataContextChange(object sender, DependencyPropertyChangedEventArgs e)
@@ -43,11 +46,11 @@ namespace Symenex.ContextualHelp.Controls
 
         private void OpenXps(HelpContentsWindowViewModel viewModel)
         {
-            using (var xpsDocument = new XpsDocument(viewModel.HelpFileName, FileAccess.Read))
-            {
-                DocumentViewer.Document = (IDocumentPaginatorSource) xpsDocument.GetFixedDocumentSequence();
-                DocumentViewer.FitToWidth();
-            }
+            var previousDocument = _xpsDocument;
+            _xpsDocument = new XpsDocument(viewModel.HelpFileName, FileAccess.Read);
+            DocumentViewer.Document = (IDocumentPaginatorSource) _xpsDocument.GetFixedDocumentSequence();
+            DocumentViewer.FitToWidth();
+            previousDocument?.Close();
         }
     }
 }
