@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.IO;
 using System.Windows;
-using System.Windows.Documents;
 using System.Windows.Xps.Packaging;
 using Symenex.Common.WPF.Dialogs;
 using Symenex.ContextualHelp.ViewModels;
@@ -48,7 +47,7 @@ namespace Symenex.ContextualHelp.Controls
         {
             var previousDocument = _xpsDocument;
             _xpsDocument = new XpsDocument(viewModel.HelpFileName, FileAccess.Read);
-            DocumentViewer.Document = (IDocumentPaginatorSource) _xpsDocument.GetFixedDocumentSequence();
+            DocumentViewer.Document = _xpsDocument.GetFixedDocumentSequence();
             DocumentViewer.FitToWidth();
             previousDocument?.Close();
         }
